@@ -167,8 +167,7 @@ namespace _9880FileAnaly
         { 
             try
             {
-                int id = path.LastIndexOf(@"\") + 1;
-                string Name = path.Substring(id, path.Length - id);
+                string Name = Path.GetFileName(path);
 
                 // File names beginning with "Img" are skipped and return null, the same result as
                 // a failed parse.

@@ -461,8 +461,8 @@ namespace _9880FileAnaly
             curveSetObjecList.Add(new curveSetObjec(Settings1.Default.DPShowCurve, Settings1.Default.DPTpyeindex, Settings1.Default.DPcoloer, "DP"));
             curveSetObjecList.Add(new curveSetObjec(Settings1.Default.WBShowCurve, Settings1.Default.WBTpyeindex, Settings1.Default.WBcoloer, "WB"));
 
-            // This branch runs only when there are fewer than 13 columns.
-            if (this.printableListView1.Columns.Count < 13)
+            // Column 6 gets back the width and text that pc220Config took from it.
+            if (this.printableListView1.Columns.Count >= 13)
             {
                 this.printableListView1.Columns[6].Width = 60;
                 this.printableListView1.Columns[6].Text = curveSetObjecList[5].Name;
@@ -693,6 +693,27 @@ namespace _9880FileAnaly
             }
             return false;
         }
+        /// <summary>
+        /// ZedGraph shows the text that PointValueEvent returns in a tooltip of its own, which
+        /// never comes up under mono, so the text is shown in this one as well.
+        /// </summary>
+        private ToolTip pointToolTip = new ToolTip();
+
+        /// <summary>
+        /// The tooltip of a point: the curve, the point's time and value, and its tag (the filter
+        /// percentage) when it has one.
+        /// </summary>
+        private string zedGraphControl1_PointValueEvent(ZedGraphControl sender, GraphPane pane, CurveItem curve, int iPt)
+        {
+            PointPair point = curve[iPt];
+            string str = curve.Label.Text + "\n" + XDate.ToString(point.X, "MM-dd-yyyy HH:mm:ss") + "\n" + point.Y.ToString();
+            if (point.Tag != null && point.Tag.ToString() != "")
+                str = str + "\n" + point.Tag;
+            Point at = sender.PointToClient(MousePosition);
+            pointToolTip.Show(str, sender, at.X + 12, at.Y + 12, 3000);
+            return str;
+        }
+
         public void SaveListViwData()
         {
             // The export and print actions do nothing when the table is empty. The graph actions

@@ -123,7 +123,7 @@ namespace DT_9880
                     string filename = openFileDialog1.FileName;
                     // With multiselect, FileName is the first selected file. All selections share
                     // its folder, which is remembered as the next starting directory.
-                    filename = filename.Substring(0, filename.LastIndexOf("\\"));//取 父目录名
+                    filename = Path.GetDirectoryName(filename);//取 父目录名
                     Settings.Default.LastPath = filename;
                     Settings.Default.Save();
                 }
@@ -140,7 +140,7 @@ namespace DT_9880
                     if (panel1.Visible)
                         panel1.Visible = false;
                     string filename = openFileDialog1.FileName;
-                    filename = filename.Substring(0, filename.LastIndexOf("\\"));//取 父目录名
+                    filename = Path.GetDirectoryName(filename);//取 父目录名
                     Settings.Default.LastPath = filename;
                     Settings.Default.Save();
                 }
@@ -162,7 +162,7 @@ namespace DT_9880
                     if (panel1.Visible)
                         panel1.Visible = false;
                     string filename = openFileDialog1.FileName;
-                    filename = filename.Substring(0, filename.LastIndexOf("\\"));//取 父目录名
+                    filename = Path.GetDirectoryName(filename);//取 父目录名
                     Settings.Default.LastPath = filename;
                     Settings.Default.Save();
                 }
@@ -252,7 +252,10 @@ namespace DT_9880
 
         private void closeToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Application.Exit();
+            // Closing the main window ends the program. Application.Exit would raise FormClosing
+            // while holding mono's lock on the open forms, which the finalizer of a dropped dialog
+            // also takes, so the collection in Form3_FormClosing would wait for it forever.
+            this.Close();
         }
 
         
@@ -385,8 +388,8 @@ namespace DT_9880
             {
                 // The help file is expected beside the executable, and any failure to open it is
                 // ignored.
-                string fileName = Application.StartupPath + "\\help.chm";
-                Process.Start(fileName);
+                string fileName = Path.Combine(Application.StartupPath, "help.chm");
+                Help.ShowHelp(this, fileName);
             }
             catch
             {

@@ -1,0 +1,144 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DT_9880;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace DT9880.Tests
+{
+    /// <summary>
+    /// Drives the program as a user would: Form3 shown, its menu items clicked, and the dialogs
+    /// they open answered from a timer that ticks inside the dialog's own loop.
+    /// </summary>
+    static class Ui
+    {
+        static Ui()
+        {
+            // The settings are written below this folder, not into the user's own.
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", TempDir());
+        }
+
+        public static string TempDir()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "dt9880-tests", Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            return dir;
+        }
+
+        public static Form3 Start()
+        {
+            Form3 form = new Form3();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        /// <summary>
+        /// Leaves without the exit prompt.
+        /// </summary>
+        public static void Stop(Form3 form)
+        {
+            OnDialog(dialog => Press(dialog, "OK"));
+            form.Close();
+        }
+
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        public static _9880FileAnaly.UserControl1 View(Form3 form)
+        {
+            return Field<_9880FileAnaly.UserControl1>(form, "userControl11");
+        }
+
+        public static _9880FileAnaly.binlistControl Data(Form3 form)
+        {
+            return Field<_9880FileAnaly.binlistControl>(View(form), "binlistControl1");
+        }
+
+        public static ListView Table(Form3 form)
+        {
+            return Field<ListView>(Data(form), "printableListView1");
+        }
+
+        public static ZedGraph.GraphPane Pane(Form3 form)
+        {
+            return Field<ZedGraph.ZedGraphControl>(Data(form), "zedGraphControl1").GraphPane;
+        }
+
+        public static List<string[]> Rows(Form3 form)
+        {
+            return Table(form).Items.Cast<ListViewItem>()
+                .Select(item => item.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(cell => cell.Text).ToArray()).ToList();
+        }
+
+        public static void Click(Form3 form, string item)
+        {
+            Field<ToolStripMenuItem>(form, item).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Opens data files as Form3's open handler does: sorted by the time in their names.
+        /// </summary>
+        public static void Open(Form3 form, params string[] files)
+        {
+            Array.Sort(files, new Form3.CustomComparer());
+            View(form).setFilePath(files);
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Runs the action on the next modal dialog that opens; returns a list that records its title.
+        /// </summary>
+        public static List<string> OnDialog(Action<Form> action)
+        {
+            List<string> seen = new List<string>();
+            Timer timer = new Timer();
+            timer.Interval = 200;
+            timer.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                if (dialog != null)
+                {
+                    timer.Dispose();
+                    seen.Add(dialog.Text);
+                    action(dialog);
+                }
+            };
+            timer.Start();
+            return seen;
+        }
+
+        public static Control Find(Control parent, Func<Control, bool> match)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                Control found = match(child) ? child : Find(child, match);
+                if (found != null)
+                    return found;
+            }
+            return null;
+        }
+
+        public static void Press(Form dialog, params string[] texts)
+        {
+            ((Button)Find(dialog, c => c is Button && texts.Contains(c.Text.Replace("&", "")))).PerformClick();
+        }
+
+        /// <summary>
+        /// Types the path into a file dialog's name box and presses Save or Open.
+        /// </summary>
+        public static void Accept(Form dialog, string path)
+        {
+            dialog.ActiveControl.Text = path;
+            Press(dialog, "Save", "Open");
+        }
+    }
+}
