@@ -94,13 +94,15 @@ namespace DT9880.Tests
             Application.DoEvents();
         }
 
+        static Timer hook;
+
         /// <summary>
         /// Runs the action on the next modal dialog that opens; returns a list that records its title.
         /// </summary>
         public static List<string> OnDialog(Action<Form> action)
         {
             List<string> seen = new List<string>();
-            Timer timer = new Timer();
+            Timer timer = hook = new Timer();
             timer.Interval = 200;
             timer.Tick += delegate
             {
@@ -116,6 +118,17 @@ namespace DT9880.Tests
             return seen;
         }
 
+        /// <summary>
+        /// Runs the action and returns the titles of the dialogs it opened, cancelled.
+        /// </summary>
+        public static List<string> Dialogs(Action action)
+        {
+            List<string> seen = OnDialog(dialog => Press(dialog, "Cancel"));
+            action();
+            hook.Dispose();
+            return seen;
+        }
+
         public static Control Find(Control parent, Func<Control, bool> match)
         {
             foreach (Control child in parent.Controls)
@@ -125,6 +138,11 @@ namespace DT9880.Tests
                     return found;
             }
             return null;
+        }
+
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)Find(parent, c => c.Name == name);
         }
 
         public static void Press(Form dialog, params string[] texts)

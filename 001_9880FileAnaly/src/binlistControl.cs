@@ -635,6 +635,8 @@ namespace _9880FileAnaly
                 {
                     myPane.YAxis.Scale.Min = Graphsetting.LowData;
                     myPane.YAxis.Scale.Max = Graphsetting.HigeData;
+                    // ZedGraph's log scale takes Min and Max but leaves them automatic.
+                    myPane.YAxis.Scale.MinAuto = myPane.YAxis.Scale.MaxAuto = false;
                 }
             }
             else
