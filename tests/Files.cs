@@ -9,6 +9,8 @@ namespace DT9880.Tests
     /// </summary>
     static class Files
     {
+        public static readonly DateTime T0 = new DateTime(2026, 3, 5, 10, 0, 0);
+
         static byte[] BigEndian(short value)
         {
             return new[] { (byte)(value >> 8), (byte)value };

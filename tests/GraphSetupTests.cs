@@ -7,28 +7,14 @@ namespace DT9880.Tests
 {
     public class GraphSetupTests
     {
-        static readonly DateTime T0 = new DateTime(2026, 3, 5, 10, 0, 0);
-
-        static Form3Data Load()
-        {
-            string dir = Ui.TempDir();
-            var form = Ui.Start();
-            for (int i = 0; i < 3; i++)
-                Ui.Open(form, Files.Reading(dir, T0.AddMinutes(10 * i), new[] { 100 + i, 50, 20, 10, 5, 1 }, new short[] { 235, 456, 112, 160 }, 63));
-            return new Form3Data { Form = form, Pane = Ui.Pane(form) };
-        }
-
-        class Form3Data
-        {
-            public DT_9880.Form3 Form;
-            public GraphPane Pane;
-        }
+        static readonly DateTime T0 = Files.T0;
 
         [Fact]
         public void ApplyAndOkShowTheCurveLookRangesLogAxisAndDateFormat()
         {
-            var data = Load();
-            var curve = (LineItem)data.Pane.CurveList[0];
+            var form = Ui.StartWithReadings(3, 10);
+            var pane = Ui.Pane(form);
+            var curve = (LineItem)pane.CurveList[0];
             bool hiddenOnApply = false;
             try
             {
@@ -50,26 +36,27 @@ namespace DT9880.Tests
                     Ui.Find<NumericUpDown>(dialog, "numericHigh").Value = 2000;
                     Ui.Press(dialog, "OK");
                 });
-                Ui.Click(data.Form, "setupToolStripMenuItem");
+                Ui.Click(form, "setupToolStripMenuItem");
 
                 Assert.True(hiddenOnApply);
                 Assert.Equal(SymbolType.Diamond, curve.Symbol.Type);
-                Assert.Equal(new XDate(T0.AddMinutes(5)).XLDate, data.Pane.XAxis.Scale.Min, 6);
-                Assert.Equal(new XDate(T0.AddMinutes(15)).XLDate, data.Pane.XAxis.Scale.Max, 6);
-                Assert.Equal("HH:mm:ss", data.Pane.XAxis.Scale.Format);
-                Assert.Equal(AxisType.Log, data.Pane.YAxis.Type);
-                Assert.Equal(new[] { 10.0, 2000.0 }, new[] { data.Pane.YAxis.Scale.Min, data.Pane.YAxis.Scale.Max });
+                Assert.Equal(new XDate(T0.AddMinutes(5)).XLDate, pane.XAxis.Scale.Min, 6);
+                Assert.Equal(new XDate(T0.AddMinutes(15)).XLDate, pane.XAxis.Scale.Max, 6);
+                Assert.Equal("HH:mm:ss", pane.XAxis.Scale.Format);
+                Assert.Equal(AxisType.Log, pane.YAxis.Type);
+                Assert.Equal(new[] { 10.0, 2000.0 }, new[] { pane.YAxis.Scale.Min, pane.YAxis.Scale.Max });
             }
-            finally { Ui.Stop(data.Form); }
+            finally { Ui.Stop(form); }
         }
 
         [Fact]
         public void ReversedRangesLeaveTheScalesAndNoDataOpensNoSetup()
         {
-            var data = Load();
+            var form = Ui.StartWithReadings(3, 10);
+            var pane = Ui.Pane(form);
             try
             {
-                var before = new[] { data.Pane.XAxis.Scale.Min, data.Pane.XAxis.Scale.Max, data.Pane.YAxis.Scale.Min, data.Pane.YAxis.Scale.Max };
+                var before = new[] { pane.XAxis.Scale.Min, pane.XAxis.Scale.Max, pane.YAxis.Scale.Min, pane.YAxis.Scale.Max };
                 Ui.OnDialog(dialog =>
                 {
                     Ui.Find<CheckBox>(dialog, "checkBoxAutoTime").Checked = false;
@@ -80,13 +67,13 @@ namespace DT9880.Tests
                     Ui.Find<NumericUpDown>(dialog, "numericHigh").Value = 10;
                     Ui.Press(dialog, "OK");
                 });
-                Ui.Click(data.Form, "setupToolStripMenuItem");
-                Assert.Equal(before, new[] { data.Pane.XAxis.Scale.Min, data.Pane.XAxis.Scale.Max, data.Pane.YAxis.Scale.Min, data.Pane.YAxis.Scale.Max });
+                Ui.Click(form, "setupToolStripMenuItem");
+                Assert.Equal(before, new[] { pane.XAxis.Scale.Min, pane.XAxis.Scale.Max, pane.YAxis.Scale.Min, pane.YAxis.Scale.Max });
 
-                Ui.Click(data.Form, "clearAllToolStripMenuItem");
-                Assert.Empty(Ui.Dialogs(() => Ui.Click(data.Form, "setupToolStripMenuItem")));
+                Ui.Click(form, "clearAllToolStripMenuItem");
+                Assert.Empty(Ui.Dialogs(() => Ui.Click(form, "setupToolStripMenuItem")));
             }
-            finally { Ui.Stop(data.Form); }
+            finally { Ui.Stop(form); }
         }
     }
 }

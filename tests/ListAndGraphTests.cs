@@ -11,17 +11,6 @@ namespace DT9880.Tests
 {
     public class ListAndGraphTests
     {
-        static readonly DateTime T0 = new DateTime(2026, 3, 5, 10, 0, 0);
-
-        static DT_9880.Form3 Load(int readings)
-        {
-            string dir = Ui.TempDir();
-            var form = Ui.Start();
-            Ui.Open(form, Enumerable.Range(0, readings)
-                .Select(i => Files.Reading(dir, T0.AddMinutes(i), new[] { 1000 + i, 500, 200, 100, 50, 10 }, new short[] { 235, 456, 112, 160 }, 63)).ToArray());
-            return form;
-        }
-
         /// <summary>
         /// Waits for the PDF that the printer (cups-pdf) writes, and gives its page count.
         /// </summary>
@@ -45,7 +34,7 @@ namespace DT9880.Tests
         public void SaveAsWritesTheTableToAnExcelWorkbook()
         {
             string file = Path.Combine(Ui.TempDir(), "table.xls");
-            var form = Load(2);
+            var form = Ui.StartWithReadings(2, 1);
             try
             {
                 Ui.OnDialog(dialog => Ui.Accept(dialog, file));
@@ -63,7 +52,7 @@ namespace DT9880.Tests
         public void GraphSaveAsWritesTheChartImage()
         {
             string file = Path.Combine(Ui.TempDir(), "chart.png");
-            var form = Load(2);
+            var form = Ui.StartWithReadings(2, 1);
             try
             {
                 Ui.OnDialog(dialog => Ui.Accept(dialog, file));
@@ -78,7 +67,7 @@ namespace DT9880.Tests
         [Fact]
         public void PrintPutsTheTableOnAsManyPagesAsItsRowsNeedAndTheChartOnOne()
         {
-            var form = Load(80);
+            var form = Ui.StartWithReadings(80, 1);
             try
             {
                 Assert.Equal(2, PrintedPages(() => Ui.Click(form, "printToolStripMenuItem2")));
@@ -90,7 +79,7 @@ namespace DT9880.Tests
         [Fact]
         public void WithTheTableEmptyNoneOfThemDoesAnything()
         {
-            var form = Load(1);
+            var form = Ui.StartWithReadings(1, 1);
             try
             {
                 Ui.Click(form, "clearAllToolStripMenuItem");

@@ -39,6 +39,18 @@ namespace DT9880.Tests
         }
 
         /// <summary>
+        /// Starts the program with per-reading files open, from Files.T0 on.
+        /// </summary>
+        public static Form3 StartWithReadings(int count, int minutesApart)
+        {
+            string dir = TempDir();
+            Form3 form = Start();
+            Open(form, Enumerable.Range(0, count).Select(i => Files.Reading(dir, Files.T0.AddMinutes(minutesApart * i),
+                new[] { 1000 + i, 500, 200, 100, 50, 10 }, new short[] { 235, 456, 112, 160 }, 63)).ToArray());
+            return form;
+        }
+
+        /// <summary>
         /// Leaves without the exit prompt.
         /// </summary>
         public static void Stop(Form3 form)
