@@ -16,13 +16,18 @@ namespace DT9880.Tests
             var pane = Ui.Pane(form);
             var curve = (LineItem)pane.CurveList[0];
             bool hiddenOnApply = false;
+            int[] pressEvents = new int[3];
             try
             {
                 Ui.OnDialog(dialog =>
                 {
                     Ui.Find<CheckBox>(dialog, "checkBoxShow").Checked = false;
                     Ui.Find<ComboBox>(dialog, "comboBoxSymbol").SelectedIndex = 2;
-                    Ui.Press(dialog, "Apply");
+                    Button apply = Ui.Find<Button>(dialog, "button3");
+                    apply.MouseDown += delegate { pressEvents[0]++; };
+                    apply.MouseUp += delegate { pressEvents[1]++; };
+                    apply.Click += delegate { pressEvents[2]++; };
+                    Ui.MousePress(apply);
                     hiddenOnApply = !curve.IsVisible && !curve.Label.IsVisible;
 
                     Ui.Find<CheckBox>(dialog, "checkBoxAutoTime").Checked = false;
@@ -39,6 +44,8 @@ namespace DT9880.Tests
                 Ui.Click(form, "setupToolStripMenuItem");
 
                 Assert.True(hiddenOnApply);
+                // One press of a button: one MouseDown, one MouseUp and one Click.
+                Assert.Equal(new[] { 1, 1, 1 }, pressEvents);
                 Assert.Equal(SymbolType.Diamond, curve.Symbol.Type);
                 Assert.Equal(new XDate(T0.AddMinutes(5)).XLDate, pane.XAxis.Scale.Min, 6);
                 Assert.Equal(new XDate(T0.AddMinutes(15)).XLDate, pane.XAxis.Scale.Max, 6);

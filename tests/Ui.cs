@@ -163,6 +163,17 @@ namespace DT9880.Tests
         }
 
         /// <summary>
+        /// Presses and releases the left mouse button over the control, as the window system tells
+        /// it: move, button down, button up.
+        /// </summary>
+        public static void MousePress(Control control)
+        {
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (int msg in new[] { 0x200, 0x201, 0x202 })
+                wndProc.Invoke(control, new object[] { Message.Create(control.Handle, msg, (IntPtr)(msg == 0x201 ? 1 : 0), (IntPtr)((5 << 16) | 5)) });
+        }
+
+        /// <summary>
         /// Types the path into a file dialog's name box and presses Save or Open.
         /// </summary>
         public static void Accept(Form dialog, string path)

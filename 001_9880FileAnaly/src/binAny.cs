@@ -165,6 +165,7 @@ namespace _9880FileAnaly
         /// <param name="path"></param>
         public Spot9880Reading setPath(string path)
         { 
+            FileStream fs = null;
             try
             {
                 string Name = Path.GetFileName(path);
@@ -175,7 +176,7 @@ namespace _9880FileAnaly
                 {
                     bool isV_Tour=false;
                   
-                    FileStream fs = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.Read);
+                    fs = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.Read);
                     // A 33-byte file is treated as a distinct variant: 24 count bytes, 8 climate
                     // bytes, then the channel byte at offset 32. Mode and Fitter are therefore
                     // never read from the file, and the values forced below stand in for them.
@@ -215,8 +216,7 @@ namespace _9880FileAnaly
                     if (sr.BaseStream.Position < sr.BaseStream.Length) tspot.um5_0_fiter = sr.ReadInt16() / 10.0f;
                     if (sr.BaseStream.Position < sr.BaseStream.Length) tspot.um10_fiter = sr.ReadInt16() / 10.0f;
 
-                    // Close runs only on the success path. If an exception is thrown earlier, the
-                    // catch returns null without closing the stream.
+                    // If an exception is thrown earlier, the catch closes the stream.
                     sr.Close();
                     fs.Close();
                     fs.Dispose();
@@ -235,6 +235,7 @@ namespace _9880FileAnaly
             }
             catch (Exception)
             {
+                if (fs != null) fs.Dispose();
                 return null;
             }
         }
@@ -243,8 +244,8 @@ namespace _9880FileAnaly
         {
             List<Spot_PC220> spot = new List<Spot_PC220>();
             FileStream fs = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.Read);
-            // Files of 47 bytes or less give an empty list. Longer files are read as back-to-back
-            // 48-byte records until the end of the stream.
+            // Files of 47 bytes or less (a per-reading file is at most 47) give an empty list.
+            // Longer files are read as back-to-back 53-byte records until the end of the stream.
             if (fs.Length > 47)
             {
                 BinaryReader br = new BinaryReader(fs);
@@ -276,7 +277,7 @@ namespace _9880FileAnaly
             {
                 // The first 24 bytes of each record are skipped. Record layout: 24 skipped, 4×2
                 // climate, channel, 1 pad, type, unit, 5×2 values, 2 year, 5 date/time bytes,
-                // totalling 48.
+                // totalling 53.
                 binaryReader.ReadBytes(24);
                 int TAT = readShort(binaryReader.ReadBytes(2));
                 int TRH = readShort(binaryReader.ReadBytes(2));

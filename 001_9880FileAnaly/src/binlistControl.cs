@@ -271,6 +271,9 @@ namespace _9880FileAnaly
                         this.printableListView1.Items.Clear();
                     }
                     lastOld = false;
+                    // The files are log files even if one of them fails below, so setpath does not
+                    // hand them to the per-reading loader.
+                    ret = true;
                     try
                     {
                         for (int i = 0; i < path.Length; i++)
@@ -320,7 +323,6 @@ namespace _9880FileAnaly
                                 }
                             }
                         }
-                        ret = true;
                     }
                     catch (Exception ex)
                     {
@@ -386,9 +388,10 @@ namespace _9880FileAnaly
             myPane.YAxis.Scale.MinAuto = true;
             myPane.YAxis.Scale.MaxAuto = true;
             myPane.XAxis.Type = AxisType.Date;
-            // This runs after oldConfig, so at startup this format replaces the one readconfig
-            // took from the settings.
-            myPane.XAxis.Scale.Format = "MM-dd-yyyy";
+            // With no stored format, the startup axis shows MM-dd-yyyy instead of readconfig's
+            // fallback; a stored one stays.
+            if (string.IsNullOrEmpty(Settings1.Default.formattime))
+                myPane.XAxis.Scale.Format = "MM-dd-yyyy";
 
             if (curvershow.Visible)
             {
@@ -403,9 +406,9 @@ namespace _9880FileAnaly
         {
             try
             {
-                // With no points on the first curve, list[list.Count - 1] throws and the catch
-                // below drops it, so the dialog never opens.
-                PointPairList list = chartShowInfoList[0].MyPairList;
+                // The time range comes from the first curve that has points. With none, the lookup
+                // throws and the catch below drops it, so the dialog never opens.
+                PointPairList list = chartShowInfoList.Find(c => c.MyPairList.Count > 0).MyPairList;
                 DateTime d1 = XDate.XLDateToDateTime(list[list.Count - 1].X);
                 DateTime d2 = XDate.XLDateToDateTime(list[0].X);
                 // The later of the first and last point times is always passed first.

@@ -84,17 +84,14 @@ namespace ButtonUser
         {
             buttonState = ButtonState.mouseDown;
             this.Invalidate();
+            // The base Button raises Click on release, once a press.
             base.OnMouseDown(mevent);
-            // Click is raised here on press, so it fires before the button is released; the base
-            // Button also raises Click on release, so one full press can fire it twice.
-            this.OnClick(mevent);
         }
         protected override void OnMouseUp(MouseEventArgs mevent)
         {
             buttonState = ButtonState.mouseLeave;
             this.Invalidate();
-            // This forwards to the base mouse-down handler rather than mouse-up.
-            base.OnMouseDown(mevent);
+            base.OnMouseUp(mevent);
         }
         protected override void OnMouseLeave(EventArgs e)
         {
@@ -110,7 +107,8 @@ namespace ButtonUser
             // Parent must not be null while painting; the clip area is cleared to the parent's
             // back colour first so the 1-pixel margin left by ReturnRectangle blends into the
             // container.
-            pevent.Graphics.FillRectangle(new SolidBrush(this.Parent.BackColor), pevent.ClipRectangle);
+            using (Brush back = new SolidBrush(this.Parent.BackColor))
+                pevent.Graphics.FillRectangle(back, pevent.ClipRectangle);
             if (this.Enabled == false)
             {
                 // Disabled overrides any stored pointer state, so re-enabling without a mouse
@@ -173,46 +171,48 @@ namespace ButtonUser
         }
         private void DrawButton_mouseCancel(Graphics graphics)
         {
-            graphics.FillRectangle(RetrunCancelBrush(), ReturnRectangle());
+            using (Brush brush = RetrunCancelBrush())
+                graphics.FillRectangle(brush, ReturnRectangle());
         }
         private void DrawButton_mouseLeave(Graphics graphics)
         {
-            graphics.FillRectangle(RetrunBrush(), ReturnRectangle());
+            using (Brush brush = RetrunBrush())
+                graphics.FillRectangle(brush, ReturnRectangle());
             if (this.BackgroundImage != null)
             {
                 // The image is scaled one pixel larger than the control and drawn from the origin,
                 // covering the gradient fill.
-                Bitmap img_bit = new Bitmap(this.BackgroundImage, this.Width + 1, this.Height + 1);
-                graphics.DrawImage(img_bit, 0, 0);
+                using (Bitmap img_bit = new Bitmap(this.BackgroundImage, this.Width + 1, this.Height + 1))
+                    graphics.DrawImage(img_bit, 0, 0);
 
             }
         }
 
         private void DrawButton_mouseEnter(Graphics graphics)
         {
-            Brush brush = RetrunMoveBrush();
-
-            graphics.FillRectangle(brush, ReturnRectangle());
+            using (Brush brush = RetrunMoveBrush())
+                graphics.FillRectangle(brush, ReturnRectangle());
             if (this.BackgroundImage != null)
             {
 
                 // On hover the image is shrunk by 4 pixels and offset by 2, leaving a 2-pixel band
                 // of hover tint round it; a 100x30 button gives a 96x26 image at (2,2).
-                Bitmap img_bit = new Bitmap(this.BackgroundImage, this.Width - 4, this.Height - 4);
-                graphics.DrawImage(img_bit, 2, 2);
+                using (Bitmap img_bit = new Bitmap(this.BackgroundImage, this.Width - 4, this.Height - 4))
+                    graphics.DrawImage(img_bit, 2, 2);
             }
         
         }
         private void DrawButton_mouseDown(Graphics graphics)
         {
-            graphics.FillRectangle(RetrunCancelBrush(), ReturnRectangle());
+            using (Brush brush = RetrunCancelBrush())
+                graphics.FillRectangle(brush, ReturnRectangle());
             if (chickimage != null)
             {
 
                 // The pressed image is stretched to the full control size, so it is shown only
                 // while the state is mouseDown.
-                Bitmap img_bit = new Bitmap(chickimage, this.Width, this.Height);
-                graphics.DrawImage(img_bit, 0, 0);
+                using (Bitmap img_bit = new Bitmap(chickimage, this.Width, this.Height))
+                    graphics.DrawImage(img_bit, 0, 0);
             }
         
         }
@@ -231,8 +231,10 @@ namespace ButtonUser
             // The shadow is drawn one pixel right and one pixel lower than the caption, in white,
             // and before it so the caption paints on top.
             Point disp_point2 = new Point((int)System.Convert.ToInt16((this.Width - disp_size.Width) / 2 + 1), (int)System.Convert.ToInt16((this.Height - disp_size.Height) / 2 + 2));
-            graphics.DrawString(this.Text, this.Font, new SolidBrush(Color.FromArgb(255, 255, 255)), disp_point2);
-            graphics.DrawString(this.Text, this.Font, new SolidBrush(this.ForeColor), disp_point);
+            using (Brush shadow = new SolidBrush(Color.FromArgb(255, 255, 255)))
+                graphics.DrawString(this.Text, this.Font, shadow, disp_point2);
+            using (Brush caption = new SolidBrush(this.ForeColor))
+                graphics.DrawString(this.Text, this.Font, caption, disp_point);
         }
     }
 }

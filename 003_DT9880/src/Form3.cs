@@ -37,6 +37,9 @@ namespace DT_9880
         /// </summary>
         public class CustomComparer : System.Collections.IComparer
         {
+            // One time for every unstamped name, so that they compare equal to each other.
+            private DateTime now = DateTime.Now;
+
             public int Compare(object x, object y)
             {
                 string s1 = (string)x;
@@ -76,13 +79,13 @@ namespace DT_9880
                     }
                     catch 
                     {
-                        // A name whose stamp does not parse compares as the current time, so it
-                        // sorts after files stamped in the past.
-                        return DateTime.Now;
+                        // A name whose stamp does not parse compares as the time the sort began,
+                        // so it sorts after files stamped in the past.
+                        return now;
                     }
                 }
                 else
-                    return DateTime.Now;
+                    return now;
             }
         }
 
@@ -468,6 +471,8 @@ namespace DT_9880
                         // controls load the new language's resources. If the code is rejected, the
                         // exception leaves the setting and the form unchanged.
                         System.Threading.Thread.CurrentThread.CurrentUICulture = new CultureInfo(lan);
+                        Control[] oldControls = new Control[this.Controls.Count];
+                        this.Controls.CopyTo(oldControls, 0);
                         this.Controls.Clear();
                         Settings.Default.SystemLanguage = lan;
                         Settings.Default.Save();
@@ -479,8 +484,12 @@ namespace DT_9880
                         FormClosing -= new FormClosingEventHandler(Form3_FormClosing);
                         //停止播放
                         userControl11.PlayStop();
-                        // Recreates every control, including userControl11, with the new culture.
+                        // Recreates every control, including userControl11, with the new culture;
+                        // the removed ones are let go, and the load logic runs for the new ones.
                         InitializeComponent();
+                        foreach (Control control in oldControls)
+                            control.Dispose();
+                        Form3_Load(this, EventArgs.Empty);
                     }
                     catch (System.Exception ex)
                     {
