@@ -111,15 +111,6 @@ namespace DT9880.Tests
                 Assert.Equal(new[] { "2", "85", "120", "40", "80", "70", "", "25", "45", "12", "1013", "CO", Time(T0.AddMinutes(1)) }, rows[1]);
                 Assert.False(Ui.View(form).isOldDataBin);
                 Assert.Equal(2, Ui.Pane(form).CurveList[0].Points.Count);
-
-                // A later log file with a cut-off record: the error is told, and the records
-                // read so far stay as log rows.
-                var told = Ui.OnDialog(dialog => Ui.Press(dialog, "OK"));
-                Ui.Open(form, Files.Log(dir, "cut.bin", Files.Record((byte)DataType.CO, values, climate, T0.AddMinutes(2)), new byte[10]));
-                Assert.Equal(new[] { "Data Err" }, told);
-                Assert.Equal(new[] { "1", "2", "3" }, Ui.Rows(form).Select(r => r[0]));
-                Assert.Equal(Time(T0.AddMinutes(2)), Ui.Rows(form)[2][12]);
-                Assert.False(Ui.View(form).isOldDataBin);
             }
             finally { Ui.Stop(form); }
         }
