@@ -43,7 +43,7 @@ namespace _9880FileAnaly
         public DateTime stoptime { get { return dateTimePickerStop.Value; } }
         public bool autostype { get { return checkBoxAutoType.Checked; } }
         /// <summary>
-        /// 0 Linear, 1 Exponent, 2 PowerScale, 3 Log, 4 ArbitraryPower.
+        /// 0 Linear, 1 Exponent, 2 PowerScale (an Exponent scale), 3 Log, 4 ArbitraryPower (a Linear scale).
         /// </summary>
         public int Yaxisstypeindex { get { return comboBoxType.SelectedIndex; } }
         public bool autorange { get { return checkBoxAutoRange.Checked; } }

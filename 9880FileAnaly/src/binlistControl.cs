@@ -546,7 +546,7 @@ namespace _9880FileAnaly
                         this.myPane.YAxis.Title.Text = label2.Text + "( " + Settings1.Default.yaxisshowtpyeName + ")";
                         break;
                     case 2:
-                        myPane.YAxis.Type = AxisType.PowerScale;
+                        myPane.YAxis.Type = AxisType.Exponent;
                         this.myPane.YAxis.Title.Text = label2.Text + "( " + Settings1.Default.yaxisshowtpyeName + ")";
                         break;
                     case 3:
@@ -554,11 +554,11 @@ namespace _9880FileAnaly
                         this.myPane.YAxis.Title.Text = label2.Text + "( " + Settings1.Default.yaxisshowtpyeName + ")";
                         break;
                     case 4:
-                        myPane.YAxis.Type = AxisType.ArbitraryPower;
+                        myPane.YAxis.Type = AxisType.Linear;
                         this.myPane.YAxis.Title.Text = label2.Text + "( " + label1.Text + ")";
                         break;
                     default:
-                        myPane.YAxis.Type = AxisType.ArbitraryPower;
+                        myPane.YAxis.Type = AxisType.Linear;
                         this.myPane.YAxis.Title.Text = label2.Text + "( " + label1.Text + ")";
                         break;
                 }
@@ -608,7 +608,7 @@ namespace _9880FileAnaly
                         this.myPane.YAxis.Title.Text = label2.Text + "( " + Settings1.Default.yaxisshowtpyeName + ")";
                         break;
                     case 2:
-                        myPane.YAxis.Type = AxisType.PowerScale;
+                        myPane.YAxis.Type = AxisType.Exponent;
                         this.myPane.YAxis.Title.Text = label2.Text + "( " + Settings1.Default.yaxisshowtpyeName + ")";
                         break;
                     case 3:
@@ -616,20 +616,20 @@ namespace _9880FileAnaly
                         this.myPane.YAxis.Title.Text = label2.Text + "( " + Settings1.Default.yaxisshowtpyeName + ")";
                         break;
                     case 4:
-                        myPane.YAxis.Type = AxisType.ArbitraryPower;
+                        myPane.YAxis.Type = AxisType.Linear;
                         this.myPane.YAxis.Title.Text = label2.Text + "( " + label1.Text + ")";
                         break;
                     default:
-                        myPane.YAxis.Type = AxisType.ArbitraryPower;
+                        myPane.YAxis.Type = AxisType.Linear;
                         this.myPane.YAxis.Title.Text = label2.Text + "( " + label1.Text + ")";
                         break;
                 }
             }
             else
             {
-                // The automatic axis type is always ArbitraryPower, and the title is left
+                // The automatic axis type is always Linear, and the title is left
                 // unchanged.
-                myPane.YAxis.Type = AxisType.ArbitraryPower;
+                myPane.YAxis.Type = AxisType.Linear;
             }
             if (Graphsetting != null && Graphsetting.autorange == false)
             {
