@@ -50,7 +50,7 @@ namespace DT9880.Tests
             {
                 Ui.Open(form,
                     Files.Reading(dir, T0.AddMinutes(3), Counts, Climate, 63, mode: 3),
-                    Files.Reading(dir, T0.AddMinutes(1), Counts, Climate, 1 | 4 | 64, mode: 2, fitter: 170, filters: filters),
+                    Files.Reading(dir, T0.AddMinutes(1), Counts, Climate, 1 | 4 | 64, mode: 2, filter: 170, filters: filters),
                     Files.Reading(dir, T0.AddMinutes(4), Counts, Climate, 63, mode: 9),
                     Files.Reading(dir, T0.AddMinutes(2), Counts, Climate, 1, shortForm: true),
                     Files.Reading(dir, T0.AddMinutes(9), Counts, Climate, 63, prefix: "Img "),
@@ -82,7 +82,7 @@ namespace DT9880.Tests
             var form = Ui.Start();
             try
             {
-                Ui.Open(form, Files.Reading(dir, T0, Counts, Climate, 63, fitter: 170, filters: new short[] { 125, 0, 0, 0, 0, 0 }));
+                Ui.Open(form, Files.Reading(dir, T0, Counts, Climate, 63, filter: 170, filters: new short[] { 125, 0, 0, 0, 0, 0 }));
                 var zed = Ui.Field<ZedGraph.ZedGraphControl>(Ui.Data(form), "zedGraphControl1");
                 var handler = typeof(binlistControl).GetMethod("zedGraphControl1_PointValueEvent", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 

@@ -24,11 +24,11 @@ namespace DT9880.Tests
         /// <summary>
         /// A reading of 47 bytes (33 with short), named after its time, MM-dd-yyyy HH-mm-ss.
         /// </summary>
-        public static string Reading(string dir, DateTime time, int[] counts, short[] climate, byte aisle, byte mode = 1, byte fitter = 0, short[] filters = null, bool shortForm = false, string prefix = "")
+        public static string Reading(string dir, DateTime time, int[] counts, short[] climate, byte channel, byte mode = 1, byte filter = 0, short[] filters = null, bool shortForm = false, string prefix = "")
         {
-            var bytes = counts.SelectMany(BigEndian).Concat(climate.SelectMany(BigEndian)).Concat(new[] { aisle }).ToList();
+            var bytes = counts.SelectMany(BigEndian).Concat(climate.SelectMany(BigEndian)).Concat(new[] { channel }).ToList();
             if (!shortForm)
-                bytes.AddRange(new[] { mode, fitter }.Concat((filters ?? new short[6]).SelectMany(BitConverter.GetBytes)));
+                bytes.AddRange(new[] { mode, filter }.Concat((filters ?? new short[6]).SelectMany(BitConverter.GetBytes)));
             string path = Path.Combine(dir, prefix + time.ToString("MM-dd-yyyy HH-mm-ss") + ".bin");
             File.WriteAllBytes(path, bytes.ToArray());
             return path;

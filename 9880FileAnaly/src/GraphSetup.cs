@@ -48,7 +48,7 @@ namespace _9880FileAnaly
         public int Yaxisstypeindex { get { return comboBoxType.SelectedIndex; } }
         public bool autorange { get { return checkBoxAutoRange.Checked; } }
         public double LowData { get { return (double)numericLow.Value; } }
-        public double HigeData { get { return (double)numericHigh.Value; } }
+        public double HighData { get { return (double)numericHigh.Value; } }
         public string Xaxistimetype { get { return comboBoxFormat.Text; } }
 
         private curveSetObjec curve

@@ -70,9 +70,9 @@ namespace _9880FileAnaly
             binlistControl.saveFileStr = name;
         }
 
-        public void SaveListViwData()
+        public void SaveListViewData()
         {
-            binlistControl1.SaveListViwData();
+            binlistControl1.SaveListViewData();
         }
 
         public void PrintListViewData()

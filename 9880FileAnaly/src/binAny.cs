@@ -55,7 +55,7 @@ namespace _9880FileAnaly
             /// <summary>
             /// 通道号 0-15
             /// </summary>
-            public byte aisle;
+            public byte channel;
             /// <summary>
             /// 测量模式 0-255
             /// </summary>
@@ -63,32 +63,32 @@ namespace _9880FileAnaly
             /// <summary>
             /// 活性炭过滤支数
             /// </summary>
-            public byte Fitter;
+            public byte Filter;
 
             /// <summary>
             /// 0.3um 补偿
             /// </summary>
-            public float um0_3_fiter;
+            public float um0_3_filter;
             /// <summary>
             /// 0.5um 补偿
             /// </summary>
-            public float um0_5_fiter;
+            public float um0_5_filter;
             /// <summary>
             /// 1.0um 补偿
             /// </summary>
-            public float um1_0_fiter;
+            public float um1_0_filter;
             /// <summary>
             /// 2.5um 补偿
             /// </summary>
-            public float um2_5_fiter;
+            public float um2_5_filter;
             /// <summary>
             /// 5.0um 补偿
             /// </summary>
-            public float um5_0_fiter;
+            public float um5_0_filter;
             /// <summary>
             /// 10um 补偿
             /// </summary>
-            public float um10_fiter;
+            public float um10_filter;
         }
 
         public class Spot_PC220
@@ -114,12 +114,12 @@ namespace _9880FileAnaly
             /// 露点温度
             /// </summary>
             public float DewPoint;
-            public float Pressure;
+            public float WetBulb;
 
             /// <summary>
             /// 通道号 1-16
             /// </summary>
-            public int aisle;
+            public int channel;
 
             /// <summary>
             /// 测量时间
@@ -142,9 +142,7 @@ namespace _9880FileAnaly
             // the little-endian order BitConverter expects on x86. Bytes {0x00,0x00,0x01,0x02}
             // read as 258. If fewer than 4 bytes arrive at end of file, ToInt32 throws.
             Array.Reverse(bytes); 
-            int int_one = BitConverter.ToInt32(bytes, 0);
-
-            return int_one;
+            return BitConverter.ToInt32(bytes, 0);
         }
 
         /// <summary>
@@ -155,9 +153,7 @@ namespace _9880FileAnaly
             // Same big-endian swap for two bytes: {0x01,0x2C} gives 300. The passed array is
             // reversed in place.
             Array.Reverse(bytes); 
-            short shoot_one = BitConverter.ToInt16(bytes, 0);
-
-            return shoot_one;
+            return BitConverter.ToInt16(bytes, 0);
         }
         /// <summary>
         /// 现货的解析
@@ -178,11 +174,9 @@ namespace _9880FileAnaly
                   
                     fs = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.Read);
                     // A 33-byte file is treated as a distinct variant: 24 count bytes, 8 climate
-                    // bytes, then the channel byte at offset 32. Mode and Fitter are therefore
+                    // bytes, then the channel byte at offset 32. Mode and Filter are therefore
                     // never read from the file, and the values forced below stand in for them.
                     if (fs.Length == 33) isV_Tour = true;
-
-                    byte[] buffer = new byte[fs.Length];
 
                     Spot9880Reading tspot = new Spot9880Reading();
                     BinaryReader sr = new BinaryReader(fs);
@@ -198,23 +192,23 @@ namespace _9880FileAnaly
                     tspot.DewPoint = readShort(sr.ReadBytes(2));
                     tspot.WetBulb = readShort(sr.ReadBytes(2));
 
-                    tspot.aisle = sr.ReadByte();
+                    tspot.channel = sr.ReadByte();
                     // Every field after the channel is optional. Each read is guarded by the
                     // remaining length, so shorter files leave the later fields at zero.
                     if (sr.BaseStream.Position < sr.BaseStream.Length) tspot.Mode = sr.ReadByte();
 
-                    if (sr.BaseStream.Position < sr.BaseStream.Length) tspot.Fitter = sr.ReadByte();
+                    if (sr.BaseStream.Position < sr.BaseStream.Length) tspot.Filter = sr.ReadByte();
 
                     // Unlike the counts, these corrections are read with BinaryReader.ReadInt16,
                     // which is little-endian, then divided by ten: raw 125 becomes 12.5. A single
                     // trailing byte past a guard would make ReadInt16 throw, and the catch then
                     // returns null.
-                    if (sr.BaseStream.Position < sr.BaseStream.Length) tspot.um0_3_fiter = sr.ReadInt16() / 10.0f;
-                    if (sr.BaseStream.Position < sr.BaseStream.Length) tspot.um0_5_fiter = sr.ReadInt16() / 10.0f;
-                    if (sr.BaseStream.Position < sr.BaseStream.Length) tspot.um1_0_fiter = sr.ReadInt16() / 10.0f;
-                    if (sr.BaseStream.Position < sr.BaseStream.Length) tspot.um2_5_fiter = sr.ReadInt16() / 10.0f;
-                    if (sr.BaseStream.Position < sr.BaseStream.Length) tspot.um5_0_fiter = sr.ReadInt16() / 10.0f;
-                    if (sr.BaseStream.Position < sr.BaseStream.Length) tspot.um10_fiter = sr.ReadInt16() / 10.0f;
+                    if (sr.BaseStream.Position < sr.BaseStream.Length) tspot.um0_3_filter = sr.ReadInt16() / 10.0f;
+                    if (sr.BaseStream.Position < sr.BaseStream.Length) tspot.um0_5_filter = sr.ReadInt16() / 10.0f;
+                    if (sr.BaseStream.Position < sr.BaseStream.Length) tspot.um1_0_filter = sr.ReadInt16() / 10.0f;
+                    if (sr.BaseStream.Position < sr.BaseStream.Length) tspot.um2_5_filter = sr.ReadInt16() / 10.0f;
+                    if (sr.BaseStream.Position < sr.BaseStream.Length) tspot.um5_0_filter = sr.ReadInt16() / 10.0f;
+                    if (sr.BaseStream.Position < sr.BaseStream.Length) tspot.um10_filter = sr.ReadInt16() / 10.0f;
 
                     // If an exception is thrown earlier, the catch closes the stream.
                     sr.Close();
@@ -226,7 +220,7 @@ namespace _9880FileAnaly
                         // This overrides values for the 33-byte variant after parsing, so it must
                         // stay after the reads.
                         tspot.Mode = 255;
-                        tspot.aisle = 63;
+                        tspot.channel = 63;
 
                     }
                     return tspot;
@@ -282,9 +276,9 @@ namespace _9880FileAnaly
                 int TAT = readShort(binaryReader.ReadBytes(2));
                 int TRH = readShort(binaryReader.ReadBytes(2));
                 int TDP = readShort(binaryReader.ReadBytes(2));
-                // The fourth climate short is stored into Pressure below.
+                // The fourth climate short is the wet-bulb temperature.
                 int TWP = readShort(binaryReader.ReadBytes(2));
-                int raiu = binaryReader.ReadByte();
+                int channel = binaryReader.ReadByte();
 
                 binaryReader.ReadBytes(1);
 
@@ -313,8 +307,8 @@ namespace _9880FileAnaly
 
                 // Single-digit parts are not zero-padded, which is why the pattern uses M/d/H/m/s.
                 // An invalid date throws, and the whole record becomes null.
-                string data = year.ToString() + "-" + month.ToString() + "-" + day.ToString() + " " + hour.ToString() + ":" + minute.ToString() + ":" + second.ToString();
-                DateTime t = DateTime.ParseExact(data, "yyyy-M-d H:m:s", null);
+                string date = year.ToString() + "-" + month.ToString() + "-" + day.ToString() + " " + hour.ToString() + ":" + minute.ToString() + ":" + second.ToString();
+                DateTime t = DateTime.ParseExact(date, "yyyy-M-d H:m:s", null);
 
                 tspot.value = vl;
                 tspot.valueMax = vlMax;
@@ -325,8 +319,8 @@ namespace _9880FileAnaly
                 tspot.Temperature = TAT / 10.0f;
                 tspot.Humidity = TRH / 10.0f;
                 tspot.DewPoint = TDP / 10.0f;
-                tspot.Pressure = TWP / 10.0f;
-                tspot.aisle = raiu;
+                tspot.WetBulb = TWP / 10.0f;
+                tspot.channel = channel;
                 tspot.time = t;
                 tspot.dataType = type;
                 tspot.dataUnit = Unit;
@@ -353,16 +347,16 @@ namespace _9880FileAnaly
         }
 
         //将二进制数据转换为结构体对象
-        private object BytesToStruct(byte[] bytes, Type strcutType, int startnum)
+        private object BytesToStruct(byte[] bytes, Type structType, int startnum)
         {
             // The structure type must have a fixed, blittable layout. bytes must contain at least
             // startnum + size bytes, or Marshal.Copy throws.
-            int size = Marshal.SizeOf(strcutType);
+            int size = Marshal.SizeOf(structType);
             IntPtr buffer = Marshal.AllocHGlobal(size);
             try
             {
                 Marshal.Copy(bytes, startnum, buffer, size);
-                return Marshal.PtrToStructure(buffer, strcutType);
+                return Marshal.PtrToStructure(buffer, structType);
             }
             finally
             {

@@ -110,75 +110,75 @@ namespace _9880FileAnaly
                     ListViewItem item = new ListViewItem((this.printableListView1.Items.Count + 1).ToString());
                     item.Tag = data;
                      
-                    // The low six bits of aisle mark which particle channels hold data. An unset
+                    // The low six bits of channel mark which particle channels hold data. An unset
                     // bit still adds a blank cell so the later columns stay aligned.
-                    if ((data.aisle & 1) > 0)
+                    if ((data.channel & 1) > 0)
                     {
                         string str = data.Pm03Count.ToString() + massUnit;
-                        // Only a Fitter value of 170 appends the filter percentage to the count.
-                        if (data.Fitter == 170)
+                        // Only a Filter value of 170 appends the filter percentage to the count.
+                        if (data.Filter == 170)
                         {
-                            str = str + " F:" + data.um0_3_fiter.ToString() + "%";
+                            str = str + " F:" + data.um0_3_filter.ToString() + "%";
                         }
                         item.SubItems.Add(str);
                     }
                     else
                         item.SubItems.Add("");
 
-                    if ((data.aisle & 2) > 0)
+                    if ((data.channel & 2) > 0)
                     {
                         string str = data.Pm05Count.ToString() + massUnit;
-                        if (data.Fitter == 170)
+                        if (data.Filter == 170)
                         {
-                            str = str + " F:" + data.um0_5_fiter.ToString() + "%";
+                            str = str + " F:" + data.um0_5_filter.ToString() + "%";
                         }
                         item.SubItems.Add(str);
                     }
                     else
                         item.SubItems.Add("");
 
-                    if ((data.aisle & 4) > 0)
+                    if ((data.channel & 4) > 0)
                     {
                         string str = data.Pm10Count.ToString() + massUnit;
-                        if (data.Fitter == 170)
+                        if (data.Filter == 170)
                         {
-                            str = str + " F:" + data.um1_0_fiter.ToString() + "%";
+                            str = str + " F:" + data.um1_0_filter.ToString() + "%";
                         }
                         item.SubItems.Add(str);
                     }
                     else
                         item.SubItems.Add("");
 
-                    if ((data.aisle & 8) > 0)
+                    if ((data.channel & 8) > 0)
                     {
                         string str = data.Pm25Count.ToString() + massUnit;
-                        if (data.Fitter == 170)
+                        if (data.Filter == 170)
                         {
-                            str = str + " F:" + data.um2_5_fiter.ToString() + "%";
+                            str = str + " F:" + data.um2_5_filter.ToString() + "%";
                         }
                         item.SubItems.Add(str);
                     }
                     else
                         item.SubItems.Add("");
 
-                    if ((data.aisle & 16) > 0)
+                    if ((data.channel & 16) > 0)
                     {
                         string str = data.Pm50Count.ToString() + massUnit;
-                        if (data.Fitter == 170)
+                        if (data.Filter == 170)
                         {
-                            str = str + " F:" + data.um5_0_fiter.ToString() + "%";
+                            str = str + " F:" + data.um5_0_filter.ToString() + "%";
                         }
                         item.SubItems.Add(str);
                     }
                     else
                         item.SubItems.Add("");
 
-                    if ((data.aisle & 32) > 0)
+                    if ((data.channel & 32) > 0)
                     {
                         string str = data.Pm100Count.ToString() + massUnit;
-                        if (data.Fitter == 170)
+                        if (data.Filter == 170)
                         {
-                            str = str + " F:" + data.um10_fiter.ToString() + "%";
+                            str = str + " F:" + data.um10_filter.ToString() + "%";
                         }
                         item.SubItems.Add(str);
                     }
@@ -187,7 +187,7 @@ namespace _9880FileAnaly
 
                     // Bit 64 set means the climate cells are left blank and no climate points are
                     // plotted.
-                    if ((data.aisle & 64) == 0)
+                    if ((data.channel & 64) == 0)
                     {
                         _at = shortToString(data.Temperature);
                         _rh = shortToString(data.Humidity);
@@ -224,13 +224,13 @@ namespace _9880FileAnaly
                         XDate x = new XDate(date);
                         // The indices follow the oldConfig order. The filter percentage, when
                         // present, travels as the point's tag.
-                        if ((data.aisle & 1) > 0) chartShowInfoList[0].MyPairList.Add(new PointPair(x, data.Pm03Count, 0, data.Fitter == 170 ? data.um0_3_fiter.ToString() + "%" : ""));
-                        if ((data.aisle & 2) > 0) chartShowInfoList[1].MyPairList.Add(new PointPair(x, data.Pm05Count, 0, data.Fitter == 170 ? data.um0_5_fiter.ToString() + "%" : ""));
-                        if ((data.aisle & 4) > 0) chartShowInfoList[2].MyPairList.Add(new PointPair(x, data.Pm10Count, 0, data.Fitter == 170 ? data.um1_0_fiter.ToString() + "%" : ""));
-                        if ((data.aisle & 8) > 0) chartShowInfoList[3].MyPairList.Add(new PointPair(x, data.Pm25Count, 0, data.Fitter == 170 ? data.um2_5_fiter.ToString() + "%" : ""));
-                        if ((data.aisle & 16) > 0) chartShowInfoList[4].MyPairList.Add(new PointPair(x, data.Pm50Count, 0, data.Fitter == 170 ? data.um5_0_fiter.ToString() + "%" : ""));
-                        if ((data.aisle & 32) > 0) chartShowInfoList[5].MyPairList.Add(new PointPair(x, data.Pm100Count, 0, data.Fitter == 170 ? data.um10_fiter.ToString() + "%" : ""));
-                        if ((data.aisle & 64) == 0)
+                        if ((data.channel & 1) > 0) chartShowInfoList[0].MyPairList.Add(new PointPair(x, data.Pm03Count, 0, data.Filter == 170 ? data.um0_3_filter.ToString() + "%" : ""));
+                        if ((data.channel & 2) > 0) chartShowInfoList[1].MyPairList.Add(new PointPair(x, data.Pm05Count, 0, data.Filter == 170 ? data.um0_5_filter.ToString() + "%" : ""));
+                        if ((data.channel & 4) > 0) chartShowInfoList[2].MyPairList.Add(new PointPair(x, data.Pm10Count, 0, data.Filter == 170 ? data.um1_0_filter.ToString() + "%" : ""));
+                        if ((data.channel & 8) > 0) chartShowInfoList[3].MyPairList.Add(new PointPair(x, data.Pm25Count, 0, data.Filter == 170 ? data.um2_5_filter.ToString() + "%" : ""));
+                        if ((data.channel & 16) > 0) chartShowInfoList[4].MyPairList.Add(new PointPair(x, data.Pm50Count, 0, data.Filter == 170 ? data.um5_0_filter.ToString() + "%" : ""));
+                        if ((data.channel & 32) > 0) chartShowInfoList[5].MyPairList.Add(new PointPair(x, data.Pm100Count, 0, data.Filter == 170 ? data.um10_filter.ToString() + "%" : ""));
+                        if ((data.channel & 64) == 0)
                         {
                             // shortToString and double.Parse both use the current culture, so the
                             // text turns back into the same number.
@@ -284,25 +284,24 @@ namespace _9880FileAnaly
                             {
                                 foreach (var item in allmodel1)
                                 {
-                                    string sid = item.dataType.ToString();
                                     ListViewItem fitem = new ListViewItem((this.printableListView1.Items.Count + 1).ToString());
-                                    fitem.SubItems.Add(item.value.ToString() ?? "");
-                                    fitem.SubItems.Add(item.valueMax.ToString() ?? "");
-                                    fitem.SubItems.Add(item.valueMin.ToString() ?? "");
-                                    fitem.SubItems.Add(item.valueDifference.ToString() ?? "");
-                                    fitem.SubItems.Add(item.valueAvg.ToString() ?? "");
+                                    fitem.SubItems.Add(item.value.ToString());
+                                    fitem.SubItems.Add(item.valueMax.ToString());
+                                    fitem.SubItems.Add(item.valueMin.ToString());
+                                    fitem.SubItems.Add(item.valueDifference.ToString());
+                                    fitem.SubItems.Add(item.valueAvg.ToString());
 
                                     // This placeholder fills column 6 so that the climate, type
                                     // and time cells land in the same columns as in per-reading
                                     // rows.
                                     fitem.SubItems.Add("");
 
-                                    fitem.SubItems.Add(item.Temperature.ToString() ?? "");
-                                    fitem.SubItems.Add(item.Humidity.ToString() ?? "");
-                                    fitem.SubItems.Add(item.DewPoint.ToString() ?? "");
-                                    fitem.SubItems.Add(item.Pressure.ToString() ?? "");
+                                    fitem.SubItems.Add(item.Temperature.ToString());
+                                    fitem.SubItems.Add(item.Humidity.ToString());
+                                    fitem.SubItems.Add(item.DewPoint.ToString());
+                                    fitem.SubItems.Add(item.WetBulb.ToString());
 
-                                    fitem.SubItems.Add(item.dataType.ToString() ?? "");
+                                    fitem.SubItems.Add(item.dataType.ToString());
                                     fitem.SubItems.Add(item.time.ToString("MM-dd-yyyy HH:mm:ss"));
                                     XDate x = new XDate(item.time);
                                     fitem.Tag = item;
@@ -317,7 +316,7 @@ namespace _9880FileAnaly
                                     chartShowInfoList[5].MyPairList.Add(new PointPair(x, item.Temperature));
                                     chartShowInfoList[6].MyPairList.Add(new PointPair(x, item.Humidity));
                                     chartShowInfoList[7].MyPairList.Add(new PointPair(x, item.DewPoint));
-                                    chartShowInfoList[8].MyPairList.Add(new PointPair(x, item.Pressure));
+                                    chartShowInfoList[8].MyPairList.Add(new PointPair(x, item.WetBulb));
 
                                     this.printableListView1.Items.Add(fitem);
                                 }
@@ -338,7 +337,7 @@ namespace _9880FileAnaly
         /// <summary>
         /// This returns the first curve whose name matches, or null when none does.
         /// </summary>
-        private ChartShowInfo GetPointPairListForName(string name)
+        private ChartShowInfo GetChartShowInfoForName(string name)
         {
             ChartShowInfo ret = null;
             foreach (ChartShowInfo item in chartShowInfoList)
@@ -355,9 +354,9 @@ namespace _9880FileAnaly
         /// <summary>
         /// The value is stored in tenths; for example, 235 gives "23.5" and -12 gives "-1.2".
         /// </summary>
-        private string shortToString(short date)
+        private string shortToString(short value)
         {
-            return (date /10.0).ToString();
+            return (value /10.0).ToString();
         }
 
         /// <summary>
@@ -432,7 +431,7 @@ namespace _9880FileAnaly
                     setCurve();
                 }
             }
-            catch (Exception ex) { }
+            catch (Exception) { }
         }
 
         /// <summary>
@@ -634,10 +633,10 @@ namespace _9880FileAnaly
             if (Graphsetting != null && Graphsetting.autorange == false)
             {
                 // Likewise, the Y range is used only when the high value exceeds the low one.
-                if (Graphsetting.HigeData - Graphsetting.LowData > 0)
+                if (Graphsetting.HighData - Graphsetting.LowData > 0)
                 {
                     myPane.YAxis.Scale.Min = Graphsetting.LowData;
-                    myPane.YAxis.Scale.Max = Graphsetting.HigeData;
+                    myPane.YAxis.Scale.Max = Graphsetting.HighData;
                     // ZedGraph's log scale takes Min and Max but leaves them automatic.
                     myPane.YAxis.Scale.MinAuto = myPane.YAxis.Scale.MaxAuto = false;
                 }
@@ -719,7 +718,7 @@ namespace _9880FileAnaly
             return str;
         }
 
-        public void SaveListViwData()
+        public void SaveListViewData()
         {
             // The export and print actions do nothing when the table is empty. The graph actions
             // test the table too, not the curves.

@@ -181,7 +181,7 @@ namespace DT_9880
             ToolStripMenuItem bu = (ToolStripMenuItem)sender;
             if (bu.Name == "saveAsToolStripMenuItem2")
             {
-                userControl11.SaveListViwData();
+                userControl11.SaveListViewData();
             }
             else if(bu.Name == "printToolStripMenuItem2")
             {
