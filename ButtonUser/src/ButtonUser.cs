@@ -54,7 +54,7 @@ namespace ButtonUser
                 }
             }
         }
-        private Image chickimage = null;
+        private Image clickImage = null;
 
 
         /// <summary>
@@ -62,15 +62,15 @@ namespace ButtonUser
         /// </summary>
         [DefaultValue(typeof(Image), null)]
         [Description("点击时的图像")]
-        public Image ChickImage
+        public Image ClickImage
         {
             get
             {
-                return chickimage;
+                return clickImage;
             }
             set
             {
-                chickimage = value;
+                clickImage = value;
             }
         }
 
@@ -153,17 +153,17 @@ namespace ButtonUser
             // pixels.
             return new System.Drawing.Rectangle(1, 1, this.Width - 2, this.Height - 2);
         }
-        private Brush RetrunCancelBrush()
+        private Brush ReturnCancelBrush()
         {
             return new SolidBrush(System.Drawing.Color.FromArgb(230, 230, 230));
 
         }
-        private Brush RetrunMoveBrush()
+        private Brush ReturnMoveBrush()
         {
             return new SolidBrush( gradientColor);
 
         }
-        private Brush RetrunBrush()
+        private Brush ReturnBrush()
         {
             // The gradient spans the whole client area while only the inset rectangle is filled,
             // so the fill runs from white at the top edge to GradientColor at the bottom.
@@ -171,12 +171,12 @@ namespace ButtonUser
         }
         private void DrawButton_mouseCancel(Graphics graphics)
         {
-            using (Brush brush = RetrunCancelBrush())
+            using (Brush brush = ReturnCancelBrush())
                 graphics.FillRectangle(brush, ReturnRectangle());
         }
         private void DrawButton_mouseLeave(Graphics graphics)
         {
-            using (Brush brush = RetrunBrush())
+            using (Brush brush = ReturnBrush())
                 graphics.FillRectangle(brush, ReturnRectangle());
             if (this.BackgroundImage != null)
             {
@@ -190,7 +190,7 @@ namespace ButtonUser
 
         private void DrawButton_mouseEnter(Graphics graphics)
         {
-            using (Brush brush = RetrunMoveBrush())
+            using (Brush brush = ReturnMoveBrush())
                 graphics.FillRectangle(brush, ReturnRectangle());
             if (this.BackgroundImage != null)
             {
@@ -204,14 +204,14 @@ namespace ButtonUser
         }
         private void DrawButton_mouseDown(Graphics graphics)
         {
-            using (Brush brush = RetrunCancelBrush())
+            using (Brush brush = ReturnCancelBrush())
                 graphics.FillRectangle(brush, ReturnRectangle());
-            if (chickimage != null)
+            if (clickImage != null)
             {
 
                 // The pressed image is stretched to the full control size, so it is shown only
                 // while the state is mouseDown.
-                using (Bitmap img_bit = new Bitmap(chickimage, this.Width, this.Height))
+                using (Bitmap img_bit = new Bitmap(clickImage, this.Width, this.Height))
                     graphics.DrawImage(img_bit, 0, 0);
             }
         
@@ -223,15 +223,14 @@ namespace ButtonUser
         {
 
             //文字
-            Font disp_font = this.Font;
             SizeF disp_size = graphics.MeasureString(this.Text, this.Font);
             // Centres the caption; a 100-wide button with 60-wide text gives x = 20.
             // Convert.ToInt16 throws if the offset leaves the Int16 range.
-            Point disp_point = new Point((int)System.Convert.ToInt16((this.Width - disp_size.Width) / 2), (int)System.Convert.ToInt16((this.Height - disp_size.Height) / 2 + 1));
+            Point disp_point = new Point(System.Convert.ToInt16((this.Width - disp_size.Width) / 2), System.Convert.ToInt16((this.Height - disp_size.Height) / 2 + 1));
             // The shadow is drawn one pixel right and one pixel lower than the caption, in white,
             // and before it so the caption paints on top.
-            Point disp_point2 = new Point((int)System.Convert.ToInt16((this.Width - disp_size.Width) / 2 + 1), (int)System.Convert.ToInt16((this.Height - disp_size.Height) / 2 + 2));
-            using (Brush shadow = new SolidBrush(Color.FromArgb(255, 255, 255)))
+            Point disp_point2 = new Point(System.Convert.ToInt16((this.Width - disp_size.Width) / 2 + 1), System.Convert.ToInt16((this.Height - disp_size.Height) / 2 + 2));
+            using (Brush shadow = new SolidBrush(Color.White))
                 graphics.DrawString(this.Text, this.Font, shadow, disp_point2);
             using (Brush caption = new SolidBrush(this.ForeColor))
                 graphics.DrawString(this.Text, this.Font, caption, disp_point);
