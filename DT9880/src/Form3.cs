@@ -18,7 +18,6 @@ namespace DT_9880
         //设置语言界面
         public Form3()
         {
-            string str = System.Threading.Thread.CurrentThread.CurrentUICulture.TwoLetterISOLanguageName;
             // An empty setting keeps the operating system's UI culture. This must run before
             // InitializeComponent, because the resource manager reads CurrentUICulture when it
             // loads the localized text.
@@ -48,8 +47,7 @@ namespace DT_9880
                 DateTime t1 = getNameTime(s1);
                 DateTime t2 = getNameTime(s2);
 
-                int result = DateTime.Compare(t1, t2);
-                return result;
+                return DateTime.Compare(t1, t2);
 
             }
             private string fileName(string path)
@@ -74,8 +72,7 @@ namespace DT_9880
                         // Hyphens separate the time fields because a file name cannot hold colons.
                         // The invariant culture keeps parsing independent of the chosen UI
                         // language.
-                        DateTime time = DateTime.ParseExact(m.Value, "MM-dd-yyyy HH-mm-ss", System.Globalization.CultureInfo.InvariantCulture);
-                        return time;
+                        return DateTime.ParseExact(m.Value, "MM-dd-yyyy HH-mm-ss", System.Globalization.CultureInfo.InvariantCulture);
                     }
                     catch 
                     {
@@ -297,11 +294,11 @@ namespace DT_9880
         {
             // The mode is chosen from the first path only. DragEnter admits several files only
             // when all are .bin, so a multi-file drop always takes the data branch.
-            string[] paths = (string[])e.Data.GetData(DataFormats.FileDrop); ;
+            string[] paths = (string[])e.Data.GetData(DataFormats.FileDrop);
             string listpath = paths[0];
-            string a = listpath.Substring(listpath.LastIndexOf("\\") + 1);
-            a = a.ToLower();
-            if (a.Contains(".bin"))
+            string name = listpath.Substring(listpath.LastIndexOf("\\") + 1);
+            name = name.ToLower();
+            if (name.Contains(".bin"))
             {
                 imageToolStripMenuItem.Visible = videoToolStripMenuItem.Visible = false;
                 listToolStripMenuItem.Visible = graphToolStripMenuItem.Visible = true;
@@ -309,7 +306,7 @@ namespace DT_9880
                 if (panel1.Visible)
                     panel1.Visible = false;
             }
-            else if (a.Contains(".jpg"))
+            else if (name.Contains(".jpg"))
             {
                 listToolStripMenuItem.Visible = graphToolStripMenuItem.Visible = videoToolStripMenuItem.Visible = false;
                 imageToolStripMenuItem.Visible = true;
@@ -317,7 +314,7 @@ namespace DT_9880
                 if (panel1.Visible)
                     panel1.Visible = false;
             }
-            else if (a.Contains(".3gp"))
+            else if (name.Contains(".3gp"))
             {
                 imageToolStripMenuItem.Visible = listToolStripMenuItem.Visible = graphToolStripMenuItem.Visible = false;
                 videoToolStripMenuItem.Visible = true;
@@ -343,9 +340,9 @@ namespace DT_9880
                     bool islegal = false;
                     for (int i = 0; i < paths.Length; i++)
                     {
-                        string a = paths[i].Substring(paths[i].LastIndexOf("\\") + 1);
-                        a = a.ToLower();
-                        if (a.Contains(".bin"))
+                        string name = paths[i].Substring(paths[i].LastIndexOf("\\") + 1);
+                        name = name.ToLower();
+                        if (name.Contains(".bin"))
                         {
                             islegal = true;
                         }
@@ -366,9 +363,9 @@ namespace DT_9880
                 }
                 else
                 {
-                    string a = paths[0].Substring(paths[0].LastIndexOf("\\") + 1);
-                    a = a.ToLower();
-                    if (!a.Contains(".bin") && !a.Contains(".jpg") && !a.Contains(".3gp"))
+                    string name = paths[0].Substring(paths[0].LastIndexOf("\\") + 1);
+                    name = name.ToLower();
+                    if (!name.Contains(".bin") && !name.Contains(".jpg") && !name.Contains(".3gp"))
                         e.Effect = DragDropEffects.None;
                     else
                         e.Effect = DragDropEffects.Link;
